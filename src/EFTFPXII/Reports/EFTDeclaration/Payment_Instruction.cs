@@ -119,7 +119,9 @@ namespace SolvoRio.EFTFPX.Report
             string order_field = "REG_DATE";
             try
             {
-                string strQuery1 = "SELECT * FROM PAYMENT " + QStr;
+                if (chkDate.Checked)
+                    QStr = "WHERE REG_DATE >= '" + dteFromDate.DateTime.ToString("yyyy-MM-dd") + "' AND REG_DATE < '" + dteToDate.DateTime.AddDays(1).ToString("yyyy-MM-dd") + "' ";
+                string strQuery1 = "SELECT * FROM PAYMENT " + QStr + "ORDER BY " + order_field;
                 if (!DBConnect.GetTableRecords(DSTableName, strQuery1, ref EFTDataset))
                 {
                     MessageBox.Show("Error", "Error On Gets MainView Records");

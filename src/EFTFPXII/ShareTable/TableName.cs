@@ -1,0 +1,7 @@
+namespace SolvoRio.ERMS.ShareTable
+{
+    public class TableName
+    {
+        public const string Bank = "BANK";
+    }
+}

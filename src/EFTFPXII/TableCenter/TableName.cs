@@ -1,0 +1,7 @@
+namespace SolvoRio.EFTFPX.TableCenter
+{
+    public class TableName
+    {
+        public const string Receiver = "RECEIVER";
+    }
+}
