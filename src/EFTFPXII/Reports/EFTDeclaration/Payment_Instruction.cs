@@ -71,7 +71,7 @@ namespace SolvoRio.EFTFPX.Report
             dteToDate.DateTime = System.DateTime.Today;
             
             DBTable_Payment = EFTTableName.Payment;
-            if (!LoadTable()) { }
+            LoadTable();
         }
 
 
