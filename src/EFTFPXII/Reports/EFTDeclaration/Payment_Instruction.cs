@@ -21,7 +21,7 @@ namespace SolvoRio.EFTFPX.Report
         private static DBMethods DBConnect = new DBMethods();
         private DataSet EFTDataset = new DataSet();
         public ReportDocument oRpt = new ReportDocument();
-        public SolvoRio.EFTFPX.Report.reportUtil rptObj = new SolvoRio.EFTFPX.Report.reportUtil();
+        public reportUtil rptObj = new reportUtil();
 
         private string DBTable_Payment = "";
         
@@ -67,8 +67,8 @@ namespace SolvoRio.EFTFPX.Report
 
         private void Payment_Instruction_Load(object sender, EventArgs e)
         {
-            dteFromDate.DateTime = System.DateTime.Today.AddDays(-7);
-            dteToDate.DateTime = System.DateTime.Today;
+            dteFromDate.DateTime = DateTime.Today.AddDays(-7);
+            dteToDate.DateTime = DateTime.Today;
             
             DBTable_Payment = EFTTableName.Payment;
             LoadTable();
